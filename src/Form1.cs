@@ -157,8 +157,13 @@ namespace WindowsFormsApplication1
             FTDI.FT_GetQueueStatus(ftdiChip, ref byteCount);
             labelStatus.Text = Convert.ToString(byteCount);
 
-            //read the channel response
-            FTDI.read(ftdiChip, channelData, (int)byteCount);
+            //read the channel response; the channel is in bytes 3 and 4
+            if (FTDI.read(ftdiChip, channelData, (int)byteCount) < 5)
+            {
+                labelStatus.Text = "No reply from the module";
+                FTDI.FT_Close(ftdiChip);
+                return;
+            }
 
             //display it
             int channel = (channelData[3] + channelData[4] * 256);
@@ -250,24 +255,29 @@ namespace WindowsFormsApplication1
 
         private void trackRed_ValueChanged(object sender, EventArgs e)
         {
+            Int16 channel;
             labelValueRed.Text = Convert.ToString(trackRed.Value);
-            // Convert.ToInt16 throws on empty or non-numeric text, so these sliders depend on
-            // textChannel holding a number.
-            FTDI.setDmxValue(Convert.ToInt16(textChannel.Text), Convert.ToByte(trackRed.Value));
+            //if text is not a valid channel abort
+            if (!Int16.TryParse(textChannel.Text, out channel) || channel < 1 || channel > 509) { return; }
+            FTDI.setDmxValue(channel, Convert.ToByte(trackRed.Value));
         }
 
         private void trackGreen_ValueChanged(object sender, EventArgs e)
         {
+            Int16 channel;
             labelValueGreen.Text = Convert.ToString(trackGreen.Value);
+            if (!Int16.TryParse(textChannel.Text, out channel) || channel < 1 || channel > 509) { return; }
             // Green is driven on start+1 and blue on start+2, matching the channel labels set in
             // textChannel_TextChanged.
-            FTDI.setDmxValue(Convert.ToInt16(textChannel.Text)+1, Convert.ToByte(trackGreen.Value));
+            FTDI.setDmxValue(channel+1, Convert.ToByte(trackGreen.Value));
         }
 
         private void trackBlue_Scroll(object sender, EventArgs e)
         {
+            Int16 channel;
             labelValueBlue.Text = Convert.ToString(trackBlue.Value);
-            FTDI.setDmxValue(Convert.ToInt16(textChannel.Text)+2, Convert.ToByte(trackBlue.Value));
+            if (!Int16.TryParse(textChannel.Text, out channel) || channel < 1 || channel > 509) { return; }
+            FTDI.setDmxValue(channel+2, Convert.ToByte(trackBlue.Value));
         }
 
         private void textChannel_TextChanged(object sender, EventArgs e)

@@ -66,6 +66,16 @@ namespace WindowsFormsApplication1.Tests
             Assert.Equal(status, Click("buttonWrite_Click"));
         }
 
+        [Theory]
+        [InlineData("")]
+        [InlineData("600")]
+        public void SlidersSkipAChannelThatIsNotValid(string text)
+        {
+            Control<TextBox>("textChannel").Text = text;
+            Control<TrackBar>("trackRed").Value = 100;
+            Assert.Equal("100", Control<Label>("labelValueRed").Text);
+        }
+
         [Fact]
         public void EnableOutputDrivesTheChannelsAndHoldsTheDevice()
         {
