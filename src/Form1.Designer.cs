@@ -34,9 +34,9 @@ namespace WindowsFormsApplication1
             this.labelChannel = new System.Windows.Forms.Label();
             this.textChannel = new System.Windows.Forms.TextBox();
             this.labelStatus = new System.Windows.Forms.Label();
-            this.linkLabel1 = new System.Windows.Forms.LinkLabel();
+            this.linkWebsite = new System.Windows.Forms.LinkLabel();
             this.checkAutoIncrement = new System.Windows.Forms.CheckBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelLinks = new System.Windows.Forms.Label();
             this.linkProgInst = new System.Windows.Forms.LinkLabel();
             this.linkOrderProg = new System.Windows.Forms.LinkLabel();
             this.linkDriverDown = new System.Windows.Forms.LinkLabel();
@@ -52,7 +52,7 @@ namespace WindowsFormsApplication1
             this.labelValueRed = new System.Windows.Forms.Label();
             this.labelValueGreen = new System.Windows.Forms.Label();
             this.labelValueBlue = new System.Windows.Forms.Label();
-            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.checkEnableOutput = new System.Windows.Forms.CheckBox();
             this.buttonAbout = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.trackRed)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.trackBlue)).BeginInit();
@@ -109,16 +109,16 @@ namespace WindowsFormsApplication1
             this.labelStatus.Text = "Status";
             this.labelStatus.Visible = false;
             // 
-            // linkLabel1
+            // linkWebsite
             // 
-            this.linkLabel1.AutoSize = true;
-            this.linkLabel1.Location = new System.Drawing.Point(12, 146);
-            this.linkLabel1.Name = "linkLabel1";
-            this.linkLabel1.Size = new System.Drawing.Size(111, 13);
-            this.linkLabel1.TabIndex = 8;
-            this.linkLabel1.TabStop = true;
-            this.linkLabel1.Text = "www.lighting-shop.example";
-            this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.linkWebsite.AutoSize = true;
+            this.linkWebsite.Location = new System.Drawing.Point(12, 146);
+            this.linkWebsite.Name = "linkWebsite";
+            this.linkWebsite.Size = new System.Drawing.Size(111, 13);
+            this.linkWebsite.TabIndex = 8;
+            this.linkWebsite.TabStop = true;
+            this.linkWebsite.Text = "www.lighting-shop.example";
+            this.linkWebsite.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkWebsite_LinkClicked);
             // 
             // checkAutoIncrement
             // 
@@ -130,14 +130,14 @@ namespace WindowsFormsApplication1
             this.checkAutoIncrement.Text = "Auto-Increment";
             this.checkAutoIncrement.UseVisualStyleBackColor = true;
             // 
-            // label1
+            // labelLinks
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(12, 65);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(68, 13);
-            this.label1.TabIndex = 10;
-            this.label1.Text = "Useful Links:";
+            this.labelLinks.AutoSize = true;
+            this.labelLinks.Location = new System.Drawing.Point(12, 65);
+            this.labelLinks.Name = "labelLinks";
+            this.labelLinks.Size = new System.Drawing.Size(68, 13);
+            this.labelLinks.TabIndex = 10;
+            this.labelLinks.Text = "Useful Links:";
             // 
             // linkProgInst
             // 
@@ -304,17 +304,17 @@ namespace WindowsFormsApplication1
             this.labelValueBlue.Text = "0";
             this.labelValueBlue.Visible = false;
             // 
-            // checkBox1
+            // checkEnableOutput
             // 
-            this.checkBox1.AutoSize = true;
-            this.checkBox1.Location = new System.Drawing.Point(255, 217);
-            this.checkBox1.Name = "checkBox1";
-            this.checkBox1.Size = new System.Drawing.Size(94, 17);
-            this.checkBox1.TabIndex = 26;
-            this.checkBox1.Text = "Enable Output";
-            this.checkBox1.UseVisualStyleBackColor = true;
-            this.checkBox1.Visible = false;
-            this.checkBox1.CheckStateChanged += new System.EventHandler(this.checkBox1_CheckStateChanged);
+            this.checkEnableOutput.AutoSize = true;
+            this.checkEnableOutput.Location = new System.Drawing.Point(255, 217);
+            this.checkEnableOutput.Name = "checkEnableOutput";
+            this.checkEnableOutput.Size = new System.Drawing.Size(94, 17);
+            this.checkEnableOutput.TabIndex = 26;
+            this.checkEnableOutput.Text = "Enable Output";
+            this.checkEnableOutput.UseVisualStyleBackColor = true;
+            this.checkEnableOutput.Visible = false;
+            this.checkEnableOutput.CheckStateChanged += new System.EventHandler(this.checkEnableOutput_CheckStateChanged);
             // 
             // buttonAbout
             // 
@@ -333,7 +333,7 @@ namespace WindowsFormsApplication1
             this.AutoSize = true;
             this.ClientSize = new System.Drawing.Size(409, 265);
             this.Controls.Add(this.buttonAbout);
-            this.Controls.Add(this.checkBox1);
+            this.Controls.Add(this.checkEnableOutput);
             this.Controls.Add(this.labelValueBlue);
             this.Controls.Add(this.labelValueGreen);
             this.Controls.Add(this.labelValueRed);
@@ -349,9 +349,9 @@ namespace WindowsFormsApplication1
             this.Controls.Add(this.linkDriverDown);
             this.Controls.Add(this.linkOrderProg);
             this.Controls.Add(this.linkProgInst);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.labelLinks);
             this.Controls.Add(this.checkAutoIncrement);
-            this.Controls.Add(this.linkLabel1);
+            this.Controls.Add(this.linkWebsite);
             this.Controls.Add(this.labelStatus);
             this.Controls.Add(this.textChannel);
             this.Controls.Add(this.labelChannel);
@@ -376,9 +376,9 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.Label labelChannel;
         private System.Windows.Forms.TextBox textChannel;
         private System.Windows.Forms.Label labelStatus;
-        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.LinkLabel linkWebsite;
         private System.Windows.Forms.CheckBox checkAutoIncrement;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelLinks;
         private System.Windows.Forms.LinkLabel linkProgInst;
         private System.Windows.Forms.LinkLabel linkOrderProg;
         private System.Windows.Forms.LinkLabel linkDriverDown;
@@ -394,7 +394,7 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.Label labelValueRed;
         private System.Windows.Forms.Label labelValueGreen;
         private System.Windows.Forms.Label labelValueBlue;
-        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.CheckBox checkEnableOutput;
         private System.Windows.Forms.Button buttonAbout;
     }
 }

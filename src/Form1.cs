@@ -229,7 +229,7 @@ namespace WindowsFormsApplication1
 
             return OutPut;
         }
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void linkWebsite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             System.Diagnostics.Process.Start("http://www.lighting-shop.example");
             return;
@@ -295,10 +295,10 @@ namespace WindowsFormsApplication1
             labelChanBlue.Text = Convert.ToString(channel + 2);
         }
 
-        private void checkBox1_CheckStateChanged(object sender, EventArgs e)
+        private void checkEnableOutput_CheckStateChanged(object sender, EventArgs e)
         {
             // Checked passes 0 to FTDI.start and unchecked passes 1.
-            if (checkBox1.Checked == true) { FTDI.start(0); }
+            if (checkEnableOutput.Checked == true) { FTDI.start(0); }
             else { FTDI.start(1); }
         }
 

@@ -82,12 +82,12 @@ namespace WindowsFormsApplication1.Tests
             Control<TextBox>("textChannel").Text = "10";
             Assert.Equal(new[] { "10", "11", "12" }, new[] { "labelChanRed", "labelChanGreen", "labelChanBlue" }.Select(n => Control<Label>(n).Text));
 
-            Control<CheckBox>("checkBox1").CheckState = CheckState.Checked;
+            Control<CheckBox>("checkEnableOutput").CheckState = CheckState.Checked;
             Control<TrackBar>("trackRed").Value = 200;
             Assert.Equal("200", Control<Label>("labelValueRed").Text);
             Assert.Equal("Failed to open FTDI Driver", Click("buttonWrite_Click"));
 
-            Control<CheckBox>("checkBox1").CheckState = CheckState.Unchecked;
+            Control<CheckBox>("checkEnableOutput").CheckState = CheckState.Unchecked;
             Assert.Equal("Module Programmed to channel10", Click("buttonWrite_Click"));
         }
     }
