@@ -178,21 +178,18 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Busy-waits instead of sleeping, for sub-millisecond delays. timerFreq is nanoseconds per
-        /// tick; the integer division truncates it to 0 when Stopwatch.Frequency is above 1e9.
+        /// Busy-waits instead of sleeping, for sub-millisecond delays. The integer division
+        /// truncates nanosecondsPerTick to 0 when Stopwatch.Frequency is above 1e9.
         /// </summary>
         private void delayMicroSeconds(Int64 microseconds)
         {
-            Int32 x = 0;
-            Int64 stopwatchFreq = Stopwatch.Frequency;
-            Int64 timerFreq = (1000000000 / stopwatchFreq);
-            // Example: with a 10 MHz Stopwatch, timerFreq is 100 ns, so 250 us gives 2500 ticks.
-            Int64 timeoutTicks = microseconds * 1000 / timerFreq;
+            Int64 nanosecondsPerTick = 1000000000 / Stopwatch.Frequency;
+            // Example: with a 10 MHz Stopwatch, a tick is 100 ns, so 250 us gives 2500 ticks.
+            Int64 timeoutTicks = microseconds * 1000 / nanosecondsPerTick;
 
             Stopwatch stopWatch = Stopwatch.StartNew();
             while (stopWatch.ElapsedTicks < timeoutTicks)
             {
-                x++;
             }
         }
 
