@@ -81,7 +81,7 @@ namespace WindowsFormsApplication1
             FTDI.FT_SetBreakOff(ftdiChip);
 
             //write the data
-            FTDI.write(ftdiChip, data, 1035);
+            FTDI.write(ftdiChip, data, data.Length);
             labelStatus.Text = "Programming Module to channel: " + Convert.ToString(startChannel);
             labelStatus.Visible = true;
             
@@ -95,7 +95,7 @@ namespace WindowsFormsApplication1
             FTDI.FT_SetBreakOff(ftdiChip);
 
             //write the data
-            FTDI.write(ftdiChip, data, 1035);
+            FTDI.write(ftdiChip, data, data.Length);
             labelStatus.Text = "Module Programmed to channel"+startChannel;
             labelStatus.Visible = true;
 
@@ -110,9 +110,8 @@ namespace WindowsFormsApplication1
 
         private void buttonRead_Click(object sender, EventArgs e)
         {
-            // 52428 is 0xCCCC, which assembleData treats as the read command rather than a channel
-            // number.
-            ushort startChannel = 52428;
+            // 0xCCCC is the read command to assembleData rather than a channel number.
+            ushort startChannel = 0xCCCC;
             UInt32 ftdiChip = 0;
             byte[] channelData = new byte[100];
 
@@ -145,7 +144,7 @@ namespace WindowsFormsApplication1
             FTDI.FT_SetBreakOff(ftdiChip);
 
             //write the read command
-            FTDI.write(ftdiChip, data, 1035);
+            FTDI.write(ftdiChip, data, data.Length);
             labelStatus.Text = "Recieving channel number...";
             labelStatus.Visible = true;
             
@@ -319,8 +318,7 @@ namespace WindowsFormsApplication1
 
         private void buttonAbout_Click(object sender, EventArgs e)
         {
-            WindowsFormsApplication1.Forms.formAbout Form = new WindowsFormsApplication1.Forms.formAbout();
-            Form.Show();
+            new Forms.formAbout().Show();
             return;
 
         }
